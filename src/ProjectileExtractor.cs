@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class ProjectileExtractor : MonoBehaviour
 {
+    public FVRFireArmRound Round;
+    public BallisticProjectile Projectile;
+
     public void Extract(){
         // A projectile assigned by hand is kept and Round is ignored; with neither set, the next
         // line throws.

@@ -12,6 +12,9 @@ namespace sellelia.Fallout4PipeWeapons
     [BepInDependency("nrgill28.OtherLoader", "1.4.10")]
     public partial class Fallout4PipeWeaponsPlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once from the plugin DLL's location, so bundles are found next to the DLL
         /// wherever the mod folder is installed.
