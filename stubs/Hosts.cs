@@ -82,8 +82,8 @@ namespace OtherLoader
 {
     public class OtherLoader
     {
-        public static void RegisterDirectLoad(string path, string guid, string dependancies, string loadFirst, string loadAny, string loadLast) =>
-            Console.WriteLine($"RegisterDirectLoad({Path.GetRelativePath(AppContext.BaseDirectory, path)}, {guid}, {dependancies}, {loadFirst}, {loadAny}, {loadLast})");
+        public static void RegisterDirectLoad(string path, string guid, string dependencies, string loadFirst, string loadAny, string loadLast) =>
+            Console.WriteLine($"RegisterDirectLoad({Path.GetRelativePath(AppContext.BaseDirectory, path)}, {guid}, {dependencies}, {loadFirst}, {loadAny}, {loadLast})");
     }
 }
 
